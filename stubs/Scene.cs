@@ -1,4 +1,6 @@
 // Does Unity's part: starts the scene, then presses the button.
+using System.Reflection;
+
 var ads = new admobads();
-typeof(admobads).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ads, null);
+typeof(admobads).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ads, null);
 ads.tampilInters();
